@@ -1,0 +1,6 @@
+namespace Dalrazo.B2B.ViewModels
+{
+    public class VDVMFacturas<T> : DetalleViewModel<T>
+    {
+    }
+}
